@@ -3,10 +3,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml;
 
-using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.State;
-using Plf.Ramco.WebCallout.Interface;
+using Norvano.VW.RT.Web.Controls;
+using Norvano.VW.RT.Web.Core;
+using Norvano.VW.RT.State;
+using Plf.Norvano.WebCallout.Interface;
 
 namespace recaddunpl_
 {
@@ -23,11 +23,11 @@ namespace recaddunpl_
         /// <summary>
         /// Returns null for every control id, so no control is supplied from this class.
         /// </summary>
-        public Ramco.VW.RT.Web.Controls.IControl GetControl(string sControlID)
+        public Norvano.VW.RT.Web.Controls.IControl GetControl(string sControlID)
         {
             try
             {
-                return default(Ramco.VW.RT.Web.Controls.IControl);
+                return default(Norvano.VW.RT.Web.Controls.IControl);
             }
             catch (Exception ex)
             {
@@ -2122,9 +2122,9 @@ namespace recaddunpl_
                 // This is a direct cast, so a session value of another type throws
                 // InvalidCastException rather than yielding null. The catch below absorbs either
                 // case.
-                Ramco.VW.RT.Web.Core.ISessionManager appISManager = (Ramco.VW.RT.Web.Core.ISessionManager)appContext.Session["SessionManager"];
+                Norvano.VW.RT.Web.Core.ISessionManager appISManager = (Norvano.VW.RT.Web.Core.ISessionManager)appContext.Session["SessionManager"];
 
-                Ramco.VW.RT.Web.Core.IMessage appIMessage = appISManager.GetMessageObject();
+                Norvano.VW.RT.Web.Core.IMessage appIMessage = appISManager.GetMessageObject();
 
                 appIMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }

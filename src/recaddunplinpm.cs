@@ -1,12 +1,11 @@
 using System;
 using System.Xml;
-using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Web.Services;
+using Norvano.VW.RT.Web.Core;
+using Norvano.VW.RT.Web.Controls;
 using System.Collections;
 using System.Collections.Generic;
-using Ramco.VW.RT.State;
-using Plf.Ramco.WebCallout.Interface;
+using Norvano.VW.RT.State;
+using Plf.Norvano.WebCallout.Interface;
 
 
 namespace recaddunpl_

@@ -3,14 +3,10 @@ using System.Collections.Generic;
 using System.Web;
 using System.Collections;
 using System.Xml;
-using Ramco.VW.RT.Web.Core;
-using Plf.Ramco.WebCallout.Interface;
-using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Web.InfoMap.Controls;
-using Ramco.VW.RT.Web.InfoMap;
-using Ramco.VW.RT.Web.Controls.InfoMapControls;
-using WebAppControls;
-using Ramco.VW.RT.State;
+using Norvano.VW.RT.Web.Core;
+using Plf.Norvano.WebCallout.Interface;
+using Norvano.VW.RT.Web.Controls;
+using Norvano.VW.RT.State;
 namespace recaddunpl_
 {
     /// <summary>
