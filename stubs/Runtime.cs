@@ -1,7 +1,6 @@
 // Stand-in for the web runtime that loads the screen classes (not to be had here): the types the
 // screens name, with the members that the start calls, and a working session manager and message
 // list. It is not the runtime itself.
-using System;
 using System.Collections.Generic;
 using System.Xml;
 using Norvano.VW.RT.Web.Controls;
