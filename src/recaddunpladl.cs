@@ -1559,7 +1559,7 @@ namespace recaddunpl_
             }
             catch (Exception ex)
             {
-                FillMessageObject("recaddunpladl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("recaddunpladl : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1571,7 +1571,7 @@ namespace recaddunpl_
             }
             catch (Exception ex)
             {
-                FillMessageObject("recaddunpladl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("recaddunpladl : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1664,7 +1664,7 @@ namespace recaddunpl_
             }
             catch (Exception ex)
             {
-                FillMessageObject("recaddunpladl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("recaddunpladl : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1676,7 +1676,7 @@ namespace recaddunpl_
             }
             catch (Exception ex)
             {
-                FillMessageObject("recaddunpladl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("recaddunpladl : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

@@ -2106,7 +2106,7 @@ namespace recaddunpl_
             }
             catch (Exception ex)
             {
-                FillMessageObject("recaddunplea : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("recaddunplea : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2125,7 +2125,7 @@ namespace recaddunpl_
             }
             catch (Exception ex)
             {
-                FillMessageObject("recaddunplea : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("recaddunplea : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2270,7 +2270,7 @@ namespace recaddunpl_
             }
             catch (Exception ex)
             {
-                FillMessageObject("recaddunplea : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("recaddunplea : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2289,7 +2289,7 @@ namespace recaddunpl_
             }
             catch (Exception ex)
             {
-                FillMessageObject("recaddunplea : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("recaddunplea : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

@@ -1369,8 +1369,8 @@ namespace recaddunpl_
         }
 
         /// <summary>
-        /// The message label here names PreProcess1 with number "ILBO0011", although the hook
-        /// belongs to PreProcess2.
+        /// The message label here names PreProcess2 with number "ILBO0012", the stage the hook
+        /// belongs to.
         /// </summary>
         public bool PreProcess2_After_ExecuteService(ref  Dictionary<string, object> htContextItems)
         {
@@ -1380,7 +1380,7 @@ namespace recaddunpl_
             }
             catch (Exception ex)
             {
-                FillMessageObject("recaddunplinpm : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("recaddunplinpm : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1393,7 +1393,7 @@ namespace recaddunpl_
             }
             catch (Exception ex)
             {
-                FillMessageObject("recaddunplinpm : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("recaddunplinpm : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1477,8 +1477,8 @@ namespace recaddunpl_
         }
 
         /// <summary>
-        /// The message label here names PreProcess1 with number "ILBO0011", although the hook
-        /// belongs to PreProcess3.
+        /// The message label here names PreProcess3 with number "ILBO0013", the stage the hook
+        /// belongs to.
         /// </summary>
         public bool PreProcess3_After_ExecuteService(ref  Dictionary<string, object> htContextItems)
         {
@@ -1488,7 +1488,7 @@ namespace recaddunpl_
             }
             catch (Exception ex)
             {
-                FillMessageObject("recaddunplinpm : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("recaddunplinpm : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1501,7 +1501,7 @@ namespace recaddunpl_
             }
             catch (Exception ex)
             {
-                FillMessageObject("recaddunplinpm : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("recaddunplinpm : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

@@ -2506,7 +2506,7 @@ namespace recaddunpl_
 		//Return Value: bool
 		public bool PreProcess2_After_ExecuteService(ref Dictionary<String, Object> htContextItems)
 		{
-			// The failure message for this hook uses the PreProcess1 text and code ILBO0011.
+			// The failure message for this hook uses the PreProcess2 text and code ILBO0012.
 			try
 			{
 		  //Startup
@@ -2520,7 +2520,7 @@ namespace recaddunpl_
 			catch (Exception ex)
 			{
 			//STARTTAB 0 recaddunpl BeforeException
-   			FillMessageObject("recaddunplmain : PreProcess1()", "ILBO0011", ex.Message);
+   			FillMessageObject("recaddunplmain : PreProcess2()", "ILBO0012", ex.Message);
 			//ENDTAB 0 recaddunpl BeforeException
 			    throw new Exception(ex.Message,ex);
 			}
@@ -2531,7 +2531,7 @@ namespace recaddunpl_
 		//Return Value: bool
 		public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
 		{
-			// The failure message uses the PreProcess1 text and code ILBO0011.
+			// The failure message uses the PreProcess2 text and code ILBO0012.
 			try
 			{
 		  //Startup
@@ -2545,7 +2545,7 @@ namespace recaddunpl_
 			catch (Exception ex)
 			{
 			//STARTTAB 0 recaddunpl BeforeException
-   			FillMessageObject("recaddunplmain : PreProcess1()", "ILBO0011", ex.Message);
+   			FillMessageObject("recaddunplmain : PreProcess2()", "ILBO0012", ex.Message);
 			//ENDTAB 0 recaddunpl BeforeException
 			    throw new Exception(ex.Message,ex);
 			}
@@ -2706,7 +2706,7 @@ namespace recaddunpl_
 		//Return Value: bool
 		public bool PreProcess3_After_ExecuteService(ref Dictionary<String, Object> htContextItems)
 		{
-			// The failure message uses the PreProcess1 text and code ILBO0011.
+			// The failure message uses the PreProcess3 text and code ILBO0013.
 			try
 			{
 		  //Startup
@@ -2720,7 +2720,7 @@ namespace recaddunpl_
 			catch (Exception ex)
 			{
 			//STARTTAB 0 recaddunpl BeforeException
-   			FillMessageObject("recaddunplmain : PreProcess1()", "ILBO0011", ex.Message);
+   			FillMessageObject("recaddunplmain : PreProcess3()", "ILBO0013", ex.Message);
 			//ENDTAB 0 recaddunpl BeforeException
 			    throw new Exception(ex.Message,ex);
 			}
@@ -2731,7 +2731,7 @@ namespace recaddunpl_
 		//Return Value: bool
 		public bool PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
 		{
-			// The failure message uses the PreProcess1 text and code ILBO0011.
+			// The failure message uses the PreProcess3 text and code ILBO0013.
 			try
 			{
 		  //Startup
@@ -2745,7 +2745,7 @@ namespace recaddunpl_
 			catch (Exception ex)
 			{
 			//STARTTAB 0 recaddunpl BeforeException
-   			FillMessageObject("recaddunplmain : PreProcess1()", "ILBO0011", ex.Message);
+   			FillMessageObject("recaddunplmain : PreProcess3()", "ILBO0013", ex.Message);
 			//ENDTAB 0 recaddunpl BeforeException
 			    throw new Exception(ex.Message,ex);
 			}
