@@ -150,7 +150,7 @@ namespace recaddunpl_
             {
                 // Reports exactly one instance for every data item, whether or not the item
                 // exists.
-                return (long)1;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -167,7 +167,7 @@ namespace recaddunpl_
         {
             try
             {
-                return (bool)true;
+                return true;
             }
             catch (Exception ex)
             {
@@ -180,7 +180,7 @@ namespace recaddunpl_
         {
             try
             {
-                return (bool)true;
+                return true;
             }
             catch (Exception ex)
             {
@@ -193,7 +193,7 @@ namespace recaddunpl_
         {
             try
             {
-                return (bool)true;
+                return true;
             }
             catch (Exception ex)
             {
@@ -292,7 +292,7 @@ namespace recaddunpl_
         {
             try
             {
-                return (bool)true;
+                return true;
             }
             catch (Exception ex)
             {
@@ -315,7 +315,7 @@ namespace recaddunpl_
             try
             {
 
-                return (bool)true;
+                return true;
             }
             catch (Exception exx)
             {
@@ -334,7 +334,7 @@ namespace recaddunpl_
             try
             {
 
-                return (bool)true;
+                return true;
             }
             catch (Exception exx)
             {
@@ -352,7 +352,7 @@ namespace recaddunpl_
             try
             {
 
-                return (bool)true;
+                return true;
             }
             catch (Exception exx)
             {
@@ -369,7 +369,7 @@ namespace recaddunpl_
             try
             {
 
-                return (bool)true;
+                return true;
             }
             catch (Exception exx)
             {
@@ -386,7 +386,7 @@ namespace recaddunpl_
             try
             {
 
-                return (bool)true;
+                return true;
             }
             catch (Exception exx)
             {
@@ -403,7 +403,7 @@ namespace recaddunpl_
             try
             {
 
-                return (bool)true;
+                return true;
             }
             catch (Exception exx)
             {
@@ -420,7 +420,7 @@ namespace recaddunpl_
             try
             {
 
-                return (bool)true;
+                return true;
             }
             catch (Exception exx)
             {
@@ -437,7 +437,7 @@ namespace recaddunpl_
             try
             {
 
-                return (bool)true;
+                return true;
             }
             catch (Exception exx)
             {
@@ -918,7 +918,7 @@ namespace recaddunpl_
         {
             try
             {
-                return (long)1;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -930,7 +930,7 @@ namespace recaddunpl_
         {
             try
             {
-                return (long)1;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -943,7 +943,7 @@ namespace recaddunpl_
         {
             try
             {
-                return (long)1;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -955,7 +955,7 @@ namespace recaddunpl_
         {
             try
             {
-                return (long)1;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -972,7 +972,7 @@ namespace recaddunpl_
         {
             try
             {
-                return (long)1;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -984,7 +984,7 @@ namespace recaddunpl_
         {
             try
             {
-                return (long)1;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1445,7 +1445,7 @@ namespace recaddunpl_
         {
             try
             {
-                return (bool)true;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1458,7 +1458,7 @@ namespace recaddunpl_
         {
             try
             {
-                return (bool)true;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1472,7 +1472,7 @@ namespace recaddunpl_
         {
             try
             {
-                return (bool)true;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1484,7 +1484,7 @@ namespace recaddunpl_
         {
             try
             {
-                return (bool)true;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1500,7 +1500,7 @@ namespace recaddunpl_
         {
             try
             {
-                return (bool)true;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1512,7 +1512,7 @@ namespace recaddunpl_
         {
             try
             {
-                return (bool)true;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1525,7 +1525,7 @@ namespace recaddunpl_
         {
             try
             {
-                return (bool)true;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1538,7 +1538,7 @@ namespace recaddunpl_
         {
             try
             {
-                return (bool)true;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1555,7 +1555,7 @@ namespace recaddunpl_
         {
             try
             {
-                return (bool)true;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1567,7 +1567,7 @@ namespace recaddunpl_
         {
             try
             {
-                return (bool)true;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1580,7 +1580,7 @@ namespace recaddunpl_
         {
             try
             {
-                return (bool)true;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1592,7 +1592,7 @@ namespace recaddunpl_
         {
             try
             {
-                return (bool)true;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1605,7 +1605,7 @@ namespace recaddunpl_
         {
             try
             {
-                return (bool)true;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1617,7 +1617,7 @@ namespace recaddunpl_
         {
             try
             {
-                return (bool)true;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1630,7 +1630,7 @@ namespace recaddunpl_
         {
             try
             {
-                return (bool)true;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1643,7 +1643,7 @@ namespace recaddunpl_
         {
             try
             {
-                return (bool)true;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1660,7 +1660,7 @@ namespace recaddunpl_
         {
             try
             {
-                return (bool)true;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1672,7 +1672,7 @@ namespace recaddunpl_
         {
             try
             {
-                return (bool)true;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1685,7 +1685,7 @@ namespace recaddunpl_
         {
             try
             {
-                return (bool)true;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1697,7 +1697,7 @@ namespace recaddunpl_
         {
             try
             {
-                return (bool)true;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1710,7 +1710,7 @@ namespace recaddunpl_
         {
             try
             {
-                return (bool)true;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1722,7 +1722,7 @@ namespace recaddunpl_
         {
             try
             {
-                return (bool)true;
+                return true;
             }
             catch (Exception exx)
             {
@@ -2061,7 +2061,7 @@ namespace recaddunpl_
         {
             try
             {
-                return (bool)true;
+                return true;
             }
             catch (Exception ex)
             {
@@ -2075,7 +2075,7 @@ namespace recaddunpl_
         {
             try
             {
-                return (bool)true;
+                return true;
             }
             catch (Exception ex)
             {
@@ -2091,7 +2091,7 @@ namespace recaddunpl_
         {
             try
             {
-                return (bool)true;
+                return true;
             }
             catch (Exception exx)
             {
@@ -2141,18 +2141,18 @@ namespace recaddunpl_
         /// </summary>
         public bool BeginPerformTask_Start(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems)
         {
-            return (bool)true;
+            return true;
         }
 
         public bool BeginPerformTask_End(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems)
         {
-            return (bool)true;
+            return true;
 
         }
 
         public bool EndPerformTask_Start(IAsyncResult ar)
         {
-            return (bool)true;
+            return true;
 
         }
 
@@ -2161,25 +2161,25 @@ namespace recaddunpl_
         /// </summary>
         public bool EndPerformTask_End(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
-            return (bool)true;
+            return true;
 
         }
 
         public bool BeginPerformTask_After_Context(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
-            return (bool)true;
+            return true;
 
         }
 
         public bool BeginPerformTask_Before_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
-            return (bool)true;
+            return true;
 
         }
 
         public bool EndPerformTask_After_ExecuteService(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
-            return (bool)true;
+            return true;
         }
 
         /// <summary>
@@ -2187,17 +2187,17 @@ namespace recaddunpl_
         /// </summary>
         public bool EndPerformTask_ErrHdlr(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
-            return (bool)true;
+            return true;
         }
 
         public bool EndPerformTask_After_Context(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
-            return (bool)true;
+            return true;
         }
 
         public bool BeginPerformTask_ErrHdlr(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
-            return (bool)true;
+            return true;
         }
 
         /// <summary>
@@ -2205,17 +2205,17 @@ namespace recaddunpl_
         /// </summary>
         public bool BeginExecuteService_Start(AsyncCallback cb, VWRequestState reqState)
         {
-            return (bool)true;
+            return true;
         }
 
         public bool EndExecuteService_End(ref IAsyncResult ar)
         {
-            return (bool)true;
+            return true;
         }
 
         public bool BeginExecuteService_ErrHdlr(AsyncCallback cb, VWRequestState reqState, ref Exception ex)
         {
-            return (bool)true;
+            return true;
         }
 
         /// <summary>
@@ -2224,12 +2224,12 @@ namespace recaddunpl_
         /// </summary>
         public bool EndExecuteService_ErrHdlr(ref IAsyncResult ar, ref Exception ex)
         {
-            return (bool)true; ;
+            return true;
         }
 
         public bool BeginPerformTask_After_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
-            return (bool)true;
+            return true;
         }
 
         #endregion
