@@ -321,8 +321,7 @@ namespace recaddunpl_
             {
                 // The original exception is kept as the inner exception, so its stack trace stays
                 // reachable.
-                Exception ex = new Exception(exx.Message, exx);
-                throw ex;
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -338,8 +337,7 @@ namespace recaddunpl_
             }
             catch (Exception exx)
             {
-                Exception ex = new Exception(exx.Message, exx);
-                throw ex;
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -356,8 +354,7 @@ namespace recaddunpl_
             }
             catch (Exception exx)
             {
-                Exception ex = new Exception(exx.Message, exx);
-                throw ex;
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -373,8 +370,7 @@ namespace recaddunpl_
             }
             catch (Exception exx)
             {
-                Exception ex = new Exception(exx.Message, exx);
-                throw ex;
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -390,8 +386,7 @@ namespace recaddunpl_
             }
             catch (Exception exx)
             {
-                Exception ex = new Exception(exx.Message, exx);
-                throw ex;
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -407,8 +402,7 @@ namespace recaddunpl_
             }
             catch (Exception exx)
             {
-                Exception ex = new Exception(exx.Message, exx);
-                throw ex;
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -424,8 +418,7 @@ namespace recaddunpl_
             }
             catch (Exception exx)
             {
-                Exception ex = new Exception(exx.Message, exx);
-                throw ex;
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -441,8 +434,7 @@ namespace recaddunpl_
             }
             catch (Exception exx)
             {
-                Exception ex = new Exception(exx.Message, exx);
-                throw ex;
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -2115,20 +2107,17 @@ namespace recaddunpl_
             // an error thrown here must not replace the exception being reported.
             try
             {
-                // HttpContext.Current is null when there is no active web request. The member
-                // access that follows then throws and is caught below.
-                System.Web.HttpContext appContext = System.Web.HttpContext.Current;
+                // HttpContext.Current is null when there is no active web request, and the member
+                // access then throws. This is a direct cast, so a session value of another type
+                // throws InvalidCastException rather than yielding null. The catch below absorbs
+                // either case.
+                ISessionManager appISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
 
-                // This is a direct cast, so a session value of another type throws
-                // InvalidCastException rather than yielding null. The catch below absorbs either
-                // case.
-                Norvano.VW.RT.Web.Core.ISessionManager appISManager = (Norvano.VW.RT.Web.Core.ISessionManager)appContext.Session["SessionManager"];
-
-                Norvano.VW.RT.Web.Core.IMessage appIMessage = appISManager.GetMessageObject();
+                IMessage appIMessage = appISManager.GetMessageObject();
 
                 appIMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
-            catch (Exception exx)
+            catch (Exception)
             {
                 //Just skip if there is any error in capturing the error in messageobject
             }
