@@ -23,11 +23,11 @@ namespace recaddunpl_
         /// <summary>
         /// Returns null for every control id, so no control is supplied from this class.
         /// </summary>
-        public Norvano.VW.RT.Web.Controls.IControl GetControl(string sControlID)
+        public IControl GetControl(string sControlID)
         {
             try
             {
-                return default(Norvano.VW.RT.Web.Controls.IControl);
+                return default(IControl);
             }
             catch (Exception ex)
             {

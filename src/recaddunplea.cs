@@ -5,6 +5,7 @@ using System.Xml;
 using Norvano.VW.RT.State;
 using Plf.Norvano.WebCallout.Interface;
 using System.Web;
+using System.Collections;
 using System.Collections.Generic;
 
 namespace recaddunpl_
@@ -20,7 +21,7 @@ namespace recaddunpl_
         /// class name. The recorded method text therefore shows which path failed, even where both
         /// share an error number.
         /// </summary>
-        public Norvano.VW.RT.Web.Controls.IControl GetControl(string sControlID)
+        public IControl GetControl(string sControlID)
         {
             try
             {
@@ -423,7 +424,7 @@ namespace recaddunpl_
         /// Hashtable twin of the Dictionary overload above. It returns true the same way and
         /// rethrows the same way.
         /// </summary>
-        public bool Constructor_Start(ref System.Collections.Hashtable htContextItems)
+        public bool Constructor_Start(ref Hashtable htContextItems)
         {
             try
             {
@@ -460,7 +461,7 @@ namespace recaddunpl_
 
         }
 
-        public bool Constructor_After_AddViewInfo(ref System.Collections.Hashtable htContextItems)
+        public bool Constructor_After_AddViewInfo(ref Hashtable htContextItems)
         {
             try
             {
@@ -498,7 +499,7 @@ namespace recaddunpl_
             }
         }
 
-        public bool Constructor_After_InitializeControls(ref System.Collections.Hashtable htContextItems)
+        public bool Constructor_After_InitializeControls(ref Hashtable htContextItems)
         {
             try
             {
@@ -533,7 +534,7 @@ namespace recaddunpl_
             }
         }
 
-        public bool Constructor_End(ref System.Collections.Hashtable htContextItems)
+        public bool Constructor_End(ref Hashtable htContextItems)
         {
             try
             {
@@ -575,7 +576,7 @@ namespace recaddunpl_
         /// <summary>
         /// Hashtable twin. It reports under the same text and number.
         /// </summary>
-        public void InitializeControls_Start(ref System.Collections.Hashtable htContextItems)
+        public void InitializeControls_Start(ref Hashtable htContextItems)
         {
             try
             {
@@ -613,7 +614,7 @@ namespace recaddunpl_
             }
         }
 
-        public void InitializeControls_End(ref System.Collections.Hashtable htContextItems)
+        public void InitializeControls_End(ref Hashtable htContextItems)
         {
             try
             {
@@ -635,7 +636,7 @@ namespace recaddunpl_
         /// The failure being handled arrives as exx by ref, so a hook can read or replace it. The
         /// catch here reports only a failure of this hook, not exx.
         /// </summary>
-        public void InitializeControls_ErrHdlr(ref Dictionary<string, object> htContextItems, ref global::System.Exception exx)
+        public void InitializeControls_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception exx)
         {
             try
             {
@@ -653,7 +654,7 @@ namespace recaddunpl_
             }
         }
 
-        public void InitializeControls_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref global::System.Exception exx)
+        public void InitializeControls_ErrHdlr(ref Hashtable htContextItems, ref Exception exx)
         {
             try
             {
@@ -692,7 +693,7 @@ namespace recaddunpl_
             }
         }
 
-        public void ResetControls_Start(ref System.Collections.Hashtable htContextItems)
+        public void ResetControls_Start(ref Hashtable htContextItems)
         {
             try
             {
@@ -731,7 +732,7 @@ namespace recaddunpl_
             }
         }
 
-        public void ResetControls_End(ref System.Collections.Hashtable htContextItems)
+        public void ResetControls_End(ref Hashtable htContextItems)
         {
             try
             {
@@ -753,7 +754,7 @@ namespace recaddunpl_
         /// Receives the reset failure as exx. Code here that throws is wrapped and reported under
         /// ILBO0002.
         /// </summary>
-        public void ResetControls_ErrHdlr(ref Dictionary<string, object> htContextItems, ref global::System.Exception exx)
+        public void ResetControls_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception exx)
         {
             try
             {
@@ -771,7 +772,7 @@ namespace recaddunpl_
             }
         }
 
-        public void ResetControls_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref global::System.Exception exx)
+        public void ResetControls_ErrHdlr(ref Hashtable htContextItems, ref Exception exx)
         {
             try
             {
@@ -810,7 +811,7 @@ namespace recaddunpl_
             }
         }
 
-        public void AddViewInfo_Start(ref System.Collections.Hashtable htContextItems)
+        public void AddViewInfo_Start(ref Hashtable htContextItems)
         {
             try
             {
@@ -831,7 +832,7 @@ namespace recaddunpl_
         /// Also receives the session manager and the context by ref, so code here could replace the
         /// instances the caller goes on to use.
         /// </summary>
-        public void AddViewInfo_After_Context(ref Dictionary<string, object> htContextItems, ref global::Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref global::Norvano.VW.RT.Web.Core.IContext ISMContext)
+        public void AddViewInfo_After_Context(ref Dictionary<string, object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
         {
             try
             {
@@ -849,7 +850,7 @@ namespace recaddunpl_
             }
         }
 
-        public void AddViewInfo_After_Context(ref System.Collections.Hashtable htContextItems, ref global::Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref global::Norvano.VW.RT.Web.Core.IContext ISMContext)
+        public void AddViewInfo_After_Context(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
         {
             try
             {
@@ -869,7 +870,7 @@ namespace recaddunpl_
         /// <summary>
         /// End stage. It takes the same session manager and context arguments as After_Context.
         /// </summary>
-        public void AddViewInfo_End(ref Dictionary<string, object> htContextItems, ref global::Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref global::Norvano.VW.RT.Web.Core.IContext ISMContext)
+        public void AddViewInfo_End(ref Dictionary<string, object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
         {
             try
             {
@@ -887,7 +888,7 @@ namespace recaddunpl_
             }
         }
 
-        public void AddViewInfo_End(ref System.Collections.Hashtable htContextItems, ref global::Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref global::Norvano.VW.RT.Web.Core.IContext ISMContext)
+        public void AddViewInfo_End(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
         {
             try
             {
@@ -907,7 +908,7 @@ namespace recaddunpl_
         /// <summary>
         /// Receives the AddViewInfo failure as exx alongside the session manager and context.
         /// </summary>
-        public void AddViewInfo_ErrHdlr(ref Dictionary<string, object> htContextItems, ref global::Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref global::Norvano.VW.RT.Web.Core.IContext ISMContext, ref global::System.Exception exx)
+        public void AddViewInfo_ErrHdlr(ref Dictionary<string, object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext, ref Exception exx)
         {
             try
             {
@@ -925,7 +926,7 @@ namespace recaddunpl_
             }
         }
 
-        public void AddViewInfo_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref global::Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref global::Norvano.VW.RT.Web.Core.IContext ISMContext, ref global::System.Exception exx)
+        public void AddViewInfo_ErrHdlr(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext, ref Exception exx)
         {
             try
             {
@@ -947,7 +948,7 @@ namespace recaddunpl_
         /// sControlID is passed by ref, so a hook could change the ID the caller continues with.
         /// Returning null supplies no control.
         /// </summary>
-        public Norvano.VW.RT.Web.Controls.IControl GetControl_Start(ref Dictionary<string, object> htContextItems, ref string sControlID)
+        public IControl GetControl_Start(ref Dictionary<string, object> htContextItems, ref string sControlID)
         {
             try
             {
@@ -968,7 +969,7 @@ namespace recaddunpl_
             }
         }
 
-        public Norvano.VW.RT.Web.Controls.IControl GetControl_Start(ref System.Collections.Hashtable htContextItems, ref string sControlID)
+        public IControl GetControl_Start(ref Hashtable htContextItems, ref string sControlID)
         {
             try
             {
@@ -992,7 +993,7 @@ namespace recaddunpl_
         /// <summary>
         /// End stage. Same null result and same ILBO0004 tag as Start.
         /// </summary>
-        public Norvano.VW.RT.Web.Controls.IControl GetControl_End(ref Dictionary<string, object> htContextItems, ref string sControlID)
+        public IControl GetControl_End(ref Dictionary<string, object> htContextItems, ref string sControlID)
         {
             try
             {
@@ -1011,7 +1012,7 @@ namespace recaddunpl_
             }
         }
 
-        public Norvano.VW.RT.Web.Controls.IControl GetControl_End(ref System.Collections.Hashtable htContextItems, ref string sControlID)
+        public IControl GetControl_End(ref Hashtable htContextItems, ref string sControlID)
         {
             try
             {
@@ -1033,7 +1034,7 @@ namespace recaddunpl_
         /// <summary>
         /// Error stage. It returns null after seeing exx, so no substitute control is offered.
         /// </summary>
-        public Norvano.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref Dictionary<string, object> htContextItems, ref string sControlID, ref global::System.Exception exx)
+        public IControl GetControl_ErrHdlr(ref Dictionary<string, object> htContextItems, ref string sControlID, ref Exception exx)
         {
             try
             {
@@ -1052,7 +1053,7 @@ namespace recaddunpl_
             }
         }
 
-        public Norvano.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref string sControlID, ref global::System.Exception exx)
+        public IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref Exception exx)
         {
             try
             {
@@ -1097,7 +1098,7 @@ namespace recaddunpl_
         /// <summary>
         /// Hashtable twin. Same empty result and same ILBO0005 message.
         /// </summary>
-        public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Hashtable htContextItems)
+        public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
         {
             try
             {
@@ -1139,7 +1140,7 @@ namespace recaddunpl_
             }
         }
 
-        public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Hashtable htContextItems)
+        public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
         {
             try
             {
@@ -1162,7 +1163,7 @@ namespace recaddunpl_
         /// Error stage. It returns "" after seeing exx, so any error path yields an empty value
         /// unless user code sets one.
         /// </summary>
-        public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems, ref global::System.Exception exx)
+        public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems, ref Exception exx)
         {
             try
             {
@@ -1181,7 +1182,7 @@ namespace recaddunpl_
             }
         }
 
-        public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Hashtable htContextItems, ref global::System.Exception exx)
+        public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems, ref Exception exx)
         {
             try
             {
@@ -1224,7 +1225,7 @@ namespace recaddunpl_
             }
         }
 
-        public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref System.Collections.Hashtable htContextItems)
+        public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
         {
             try
             {
@@ -1267,7 +1268,7 @@ namespace recaddunpl_
             }
         }
 
-        public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref System.Collections.Hashtable htContextItems)
+        public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
         {
             try
             {
@@ -1291,7 +1292,7 @@ namespace recaddunpl_
         /// Error stage. It still reports one instance, so a failed count reads as a single instance
         /// to the caller.
         /// </summary>
-        public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems, ref global::System.Exception exx)
+        public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems, ref Exception exx)
         {
             try
             {
@@ -1311,7 +1312,7 @@ namespace recaddunpl_
             }
         }
 
-        public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref System.Collections.Hashtable htContextItems, ref global::System.Exception exx)
+        public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems, ref Exception exx)
         {
             try
             {
@@ -1353,7 +1354,7 @@ namespace recaddunpl_
             }
         }
 
-        public void SetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref System.Collections.Hashtable htContextItems)
+        public void SetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems)
         {
             try
             {
@@ -1392,7 +1393,7 @@ namespace recaddunpl_
             }
         }
 
-        public void SetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref System.Collections.Hashtable htContextItems)
+        public void SetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems)
         {
             try
             {
@@ -1414,7 +1415,7 @@ namespace recaddunpl_
         /// The parameter is already named ex, so the catch variable is named exception. C# rejects
         /// a catch variable that reuses a parameter name in the same method.
         /// </summary>
-        public void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, object> htContextItems, ref global::System.Exception ex)
+        public void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
             try
             {
@@ -1436,7 +1437,7 @@ namespace recaddunpl_
         /// Hashtable twin of the error stage. The catch variable is renamed for the same reason as
         /// above.
         /// </summary>
-        public void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref System.Collections.Hashtable htContextItems, ref global::System.Exception ex)
+        public void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems, ref Exception ex)
         {
             try
             {
@@ -1457,7 +1458,7 @@ namespace recaddunpl_
         /// <summary>
         /// Both overloads return null for every name, so no global variable is ever supplied.
         /// </summary>
-        public Norvano.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable, ref Dictionary<string, object> htContextItems)
+        public IGlobalVariable GetVariable(ref string sVariable, ref Dictionary<string, object> htContextItems)
         {
             try
             {
@@ -1476,7 +1477,7 @@ namespace recaddunpl_
             }
         }
 
-        public Norvano.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable, ref System.Collections.Hashtable htContextItems)
+        public IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems)
         {
             try
             {
@@ -1524,7 +1525,7 @@ namespace recaddunpl_
             }
         }
 
-        public bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref System.Collections.Hashtable htContextItems)
+        public bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems)
         {
             sTargetURL = "";
             try
@@ -1548,7 +1549,7 @@ namespace recaddunpl_
         /// Receives the context, session manager, message object, launcher and data broker by ref.
         /// A hook could replace any of them for the rest of the task.
         /// </summary>
-        public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref global::Norvano.VW.RT.Web.Core.IContext ISMContext, ref global::Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref global::Norvano.VW.RT.Web.Core.IMessage IMsg, ref global::Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref global::Norvano.VW.RT.Web.Core.IDataBroker IDBroker)
+        public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             sTargetURL = "";
             try
@@ -1568,7 +1569,7 @@ namespace recaddunpl_
             }
         }
 
-        public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref System.Collections.Hashtable htContextItems, ref global::Norvano.VW.RT.Web.Core.IContext ISMContext, ref global::Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref global::Norvano.VW.RT.Web.Core.IMessage IMsg, ref global::Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref global::Norvano.VW.RT.Web.Core.IDataBroker IDBroker)
+        public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             sTargetURL = "";
             try
@@ -1592,7 +1593,7 @@ namespace recaddunpl_
         /// Runs before the service call. Returning false or failing yields false, and what the
         /// caller does with that is outside this class.
         /// </summary>
-        public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref global::Norvano.VW.RT.Web.Core.IContext ISMContext, ref global::Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref global::Norvano.VW.RT.Web.Core.IMessage IMsg, ref global::Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref global::Norvano.VW.RT.Web.Core.IDataBroker IDBroker)
+        public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             sTargetURL = "";
             try
@@ -1612,7 +1613,7 @@ namespace recaddunpl_
             }
         }
 
-        public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref System.Collections.Hashtable htContextItems, ref global::Norvano.VW.RT.Web.Core.IContext ISMContext, ref global::Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref global::Norvano.VW.RT.Web.Core.IMessage IMsg, ref global::Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref global::Norvano.VW.RT.Web.Core.IDataBroker IDBroker)
+        public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             sTargetURL = "";
             try
@@ -1635,7 +1636,7 @@ namespace recaddunpl_
         /// <summary>
         /// bServiceResult is by ref, so a hook could overwrite the service outcome the caller sees.
         /// </summary>
-        public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref global::Norvano.VW.RT.Web.Core.IContext ISMContext, ref global::Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref global::Norvano.VW.RT.Web.Core.IMessage IMsg, ref global::Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref global::Norvano.VW.RT.Web.Core.IDataBroker IDBroker, ref bool bServiceResult)
+        public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
             sTargetURL = "";
             try
@@ -1655,7 +1656,7 @@ namespace recaddunpl_
             }
         }
 
-        public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref System.Collections.Hashtable htContextItems, ref global::Norvano.VW.RT.Web.Core.IContext ISMContext, ref global::Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref global::Norvano.VW.RT.Web.Core.IMessage IMsg, ref global::Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref global::Norvano.VW.RT.Web.Core.IDataBroker IDBroker, ref bool bServiceResult)
+        public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
             sTargetURL = "";
             try
@@ -1679,7 +1680,7 @@ namespace recaddunpl_
         /// Final PerformTask stage. It also carries bServiceResult by ref and returns false on
         /// failure instead of throwing.
         /// </summary>
-        public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref global::Norvano.VW.RT.Web.Core.IContext ISMContext, ref global::Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref global::Norvano.VW.RT.Web.Core.IMessage IMsg, ref global::Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref global::Norvano.VW.RT.Web.Core.IDataBroker IDBroker, ref bool bServiceResult)
+        public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
             sTargetURL = "";
             try
@@ -1699,7 +1700,7 @@ namespace recaddunpl_
             }
         }
 
-        public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref System.Collections.Hashtable htContextItems, ref global::Norvano.VW.RT.Web.Core.IContext ISMContext, ref global::Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref global::Norvano.VW.RT.Web.Core.IMessage IMsg, ref global::Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref global::Norvano.VW.RT.Web.Core.IDataBroker IDBroker, ref bool bServiceResult)
+        public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
             sTargetURL = "";
             try
@@ -1723,7 +1724,7 @@ namespace recaddunpl_
         /// Error stage. The incoming exception is ex, so the catch uses exception, and failure here
         /// also returns false rather than rethrowing.
         /// </summary>
-        public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref global::System.Exception ex)
+        public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
             sTargetURL = "";
             try
@@ -1743,7 +1744,7 @@ namespace recaddunpl_
             }
         }
 
-        public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref System.Collections.Hashtable htContextItems, ref global::System.Exception ex)
+        public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref Exception ex)
         {
             sTargetURL = "";
             try
@@ -1786,7 +1787,7 @@ namespace recaddunpl_
             }
         }
 
-        public void UpdateScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref System.Collections.Hashtable htContextItems)
+        public void UpdateScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
         {
             try
             {
@@ -1824,7 +1825,7 @@ namespace recaddunpl_
             }
         }
 
-        public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref XmlNode nodeScreenInfo, ref System.Collections.Hashtable htContextItems)
+        public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
         {
             try
             {
@@ -1863,7 +1864,7 @@ namespace recaddunpl_
             }
         }
 
-        public void UpdateScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref System.Collections.Hashtable htContextItems)
+        public void UpdateScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
         {
             try
             {
@@ -1885,7 +1886,7 @@ namespace recaddunpl_
         /// <summary>
         /// Receives the update failure as ex. Its own failure is reported with the node's XML.
         /// </summary>
-        public void UpdateScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems, ref global::System.Exception ex)
+        public void UpdateScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
             try
             {
@@ -1904,7 +1905,7 @@ namespace recaddunpl_
             }
         }
 
-        public void UpdateScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref System.Collections.Hashtable htContextItems, ref global::System.Exception ex)
+        public void UpdateScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref Exception ex)
         {
             try
             {
@@ -1946,7 +1947,7 @@ namespace recaddunpl_
             }
         }
 
-        public bool PreProcess1_Start(ref System.Collections.Hashtable htContextItems)
+        public bool PreProcess1_Start(ref Hashtable htContextItems)
         {
             try
             {
@@ -1987,7 +1988,7 @@ namespace recaddunpl_
             }
         }
 
-        public bool PreProcess1_End(ref System.Collections.Hashtable htContextItems)
+        public bool PreProcess1_End(ref Hashtable htContextItems)
         {
             try
             {
@@ -2010,7 +2011,7 @@ namespace recaddunpl_
         /// Error stage. Returning true does not clear ex, and the hook may replace it since it is
         /// by ref.
         /// </summary>
-        public bool PreProcess1_ErrHdlr(ref Dictionary<string, object> htContextItems, ref global::System.Exception ex)
+        public bool PreProcess1_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
             try
             {
@@ -2029,7 +2030,7 @@ namespace recaddunpl_
             }
         }
 
-        public bool PreProcess1_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref global::System.Exception ex)
+        public bool PreProcess1_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
         {
             try
             {
@@ -2070,7 +2071,7 @@ namespace recaddunpl_
             }
         }
 
-        public bool PreProcess2_Start(ref System.Collections.Hashtable htContextItems)
+        public bool PreProcess2_Start(ref Hashtable htContextItems)
         {
             try
             {
@@ -2111,7 +2112,7 @@ namespace recaddunpl_
             }
         }
 
-        public bool PreProcess2_After_ExecuteService(ref System.Collections.Hashtable htContextItems)
+        public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
         {
             try
             {
@@ -2152,7 +2153,7 @@ namespace recaddunpl_
             }
         }
 
-        public bool PreProcess2_End(ref System.Collections.Hashtable htContextItems)
+        public bool PreProcess2_End(ref Hashtable htContextItems)
         {
             try
             {
@@ -2174,7 +2175,7 @@ namespace recaddunpl_
         /// <summary>
         /// Error stage of PreProcess2. It receives the failure as ex.
         /// </summary>
-        public bool PreProcess2_ErrHdlr(ref Dictionary<string, object> htContextItems, ref global::System.Exception ex)
+        public bool PreProcess2_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
             try
             {
@@ -2193,7 +2194,7 @@ namespace recaddunpl_
             }
         }
 
-        public bool PreProcess2_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref global::System.Exception ex)
+        public bool PreProcess2_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
         {
             try
             {
@@ -2234,7 +2235,7 @@ namespace recaddunpl_
             }
         }
 
-        public bool PreProcess3_Start(ref System.Collections.Hashtable htContextItems)
+        public bool PreProcess3_Start(ref Hashtable htContextItems)
         {
             try
             {
@@ -2275,7 +2276,7 @@ namespace recaddunpl_
             }
         }
 
-        public bool PreProcess3_After_ExecuteService(ref System.Collections.Hashtable htContextItems)
+        public bool PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
         {
             try
             {
@@ -2316,7 +2317,7 @@ namespace recaddunpl_
             }
         }
 
-        public bool PreProcess3_End(ref System.Collections.Hashtable htContextItems)
+        public bool PreProcess3_End(ref Hashtable htContextItems)
         {
             try
             {
@@ -2338,7 +2339,7 @@ namespace recaddunpl_
         /// <summary>
         /// Error stage of PreProcess3. It returns true unless user code throws.
         /// </summary>
-        public bool PreProcess3_ErrHdlr(ref Dictionary<string, object> htContextItems, ref global::System.Exception ex)
+        public bool PreProcess3_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
             try
             {
@@ -2357,7 +2358,7 @@ namespace recaddunpl_
             }
         }
 
-        public bool PreProcess3_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref global::System.Exception ex)
+        public bool PreProcess3_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
         {
             try
             {
@@ -2400,7 +2401,7 @@ namespace recaddunpl_
             }
         }
 
-        public object GetContextValue_Start(ref string sContextName, ref System.Collections.Hashtable htContextItems)
+        public object GetContextValue_Start(ref string sContextName, ref Hashtable htContextItems)
         {
             try
             {
@@ -2446,7 +2447,7 @@ namespace recaddunpl_
             }
         }
 
-        public object GetContextValue_End(ref string sContextName, ref System.Collections.Hashtable htContextItems)
+        public object GetContextValue_End(ref string sContextName, ref Hashtable htContextItems)
         {
             try
             {
@@ -2470,7 +2471,7 @@ namespace recaddunpl_
         /// <summary>
         /// Error stage. It returns null after seeing ex.
         /// </summary>
-        public object GetContextValue_ErrHdlr(ref string sContextName, ref Dictionary<string, object> htContextItems, ref global::System.Exception ex)
+        public object GetContextValue_ErrHdlr(ref string sContextName, ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
             try
             {
@@ -2491,7 +2492,7 @@ namespace recaddunpl_
             }
         }
 
-        public object GetContextValue_ErrHdlr(ref string sContextName, ref System.Collections.Hashtable htContextItems, ref global::System.Exception ex)
+        public object GetContextValue_ErrHdlr(ref string sContextName, ref Hashtable htContextItems, ref Exception ex)
         {
             try
             {
@@ -2534,7 +2535,7 @@ namespace recaddunpl_
 
         }
 
-        public void SetContextValue_Start(ref string sContextName, ref object sContextValue, ref System.Collections.Hashtable htContextItems)
+        public void SetContextValue_Start(ref string sContextName, ref object sContextValue, ref Hashtable htContextItems)
         {
             try
             {
@@ -2573,7 +2574,7 @@ namespace recaddunpl_
 
         }
 
-        public void SetContextValue_End(ref string sContextName, ref object sContextValue, ref System.Collections.Hashtable htContextItems)
+        public void SetContextValue_End(ref string sContextName, ref object sContextValue, ref Hashtable htContextItems)
         {
             try
             {
@@ -2595,7 +2596,7 @@ namespace recaddunpl_
         /// Error stage. Same ILBO0015 tag, with the catch variable renamed to avoid the parameter
         /// ex.
         /// </summary>
-        public void SetContextValue_ErrHdlr(ref string sContextName, ref object sContextValue, ref Dictionary<string, object> htContextItems, ref global::System.Exception ex)
+        public void SetContextValue_ErrHdlr(ref string sContextName, ref object sContextValue, ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
             try
             {
@@ -2613,7 +2614,7 @@ namespace recaddunpl_
 
         }
 
-        public void SetContextValue_ErrHdlr(ref string sContextName, ref object sContextValue, ref System.Collections.Hashtable htContextItems, ref global::System.Exception ex)
+        public void SetContextValue_ErrHdlr(ref string sContextName, ref object sContextValue, ref Hashtable htContextItems, ref Exception ex)
         {
             try
             {
@@ -2651,7 +2652,7 @@ namespace recaddunpl_
             }
         }
 
-        public void GetScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref System.Collections.Hashtable htContextItems)
+        public void GetScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
         {
             try
             {
@@ -2688,7 +2689,7 @@ namespace recaddunpl_
             }
         }
 
-        public void GetScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref System.Collections.Hashtable htContextItems)
+        public void GetScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
         {
             try
             {
@@ -2708,7 +2709,7 @@ namespace recaddunpl_
         /// <summary>
         /// Error stage of GetScreenData. It receives the failure as ex.
         /// </summary>
-        public void GetScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems, ref global::System.Exception ex)
+        public void GetScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
             try
             {
@@ -2725,7 +2726,7 @@ namespace recaddunpl_
             }
         }
 
-        public void GetScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref System.Collections.Hashtable htContextItems, ref global::System.Exception ex)
+        public void GetScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref Exception ex)
         {
             try
             {
@@ -2790,7 +2791,7 @@ namespace recaddunpl_
         /// <summary>
         /// Error stage of GetTaskData. The catch variable is renamed because the parameter is ex.
         /// </summary>
-        public void GetTaskData_ErrHdlr(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo, ref global::System.Exception ex)
+        public void GetTaskData_ErrHdlr(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo, ref Exception ex)
         {
             try
             {
@@ -2865,7 +2866,7 @@ namespace recaddunpl_
         /// Error stage. It still returns "", so a failed lookup gives an empty URL unless user code
         /// sets one.
         /// </summary>
-        public string GetDisplayURL_ErrHdlr(ref string sTabName, ref global::System.Exception ex)
+        public string GetDisplayURL_ErrHdlr(ref string sTabName, ref Exception ex)
         {
             try
             {
@@ -2938,7 +2939,7 @@ namespace recaddunpl_
         /// <summary>
         /// Error stage. Returning true does not clear the incoming ex.
         /// </summary>
-        public bool ExecuteService_ErrHdlr(ref string sServiceName, ref global::System.Exception ex)
+        public bool ExecuteService_ErrHdlr(ref string sServiceName, ref Exception ex)
         {
             try
             {
@@ -2971,7 +2972,7 @@ namespace recaddunpl_
                 // Session is null. A missing "SessionManager" entry casts to null, and an entry of
                 // another type makes the cast throw. In each case the empty catch below drops the
                 // message without a trace.
-                ISessionManager IManage = ((ISessionManager)(HttpContext.Current.Session["SessionManager"]));
+                ISessionManager IManage = (ISessionManager)HttpContext.Current.Session["SessionManager"];
                 IMessage IMsg = IManage.GetMessageObject();
 
                 // The method text is the third argument, so the entry names the failing hook and
@@ -2987,52 +2988,52 @@ namespace recaddunpl_
         /// The asynchronous hooks have no try/catch. Anything added here propagates as thrown and
         /// records no session message, unlike the synchronous hooks.
         /// </summary>
-        public bool BeginPerformTask_Start(global::System.AsyncCallback cb, global::Norvano.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems)
+        public bool BeginPerformTask_Start(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems)
         {
             return true;
         }
 
-        public bool BeginPerformTask_End(global::System.AsyncCallback cb, global::Norvano.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems)
+        public bool BeginPerformTask_End(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems)
         {
             return true;
         }
 
-        public bool EndPerformTask_Start(global::System.IAsyncResult ar)
+        public bool EndPerformTask_Start(IAsyncResult ar)
         {
             return true;
         }
 
-        public bool EndPerformTask_End(global::System.IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref global::Norvano.VW.RT.Web.Core.IContext ISMContext, ref global::Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref global::Norvano.VW.RT.Web.Core.IMessage IMsg, ref global::Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref global::Norvano.VW.RT.Web.Core.IDataBroker IDBroker, ref bool bServiceResult)
+        public bool EndPerformTask_End(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
             return true;
         }
 
-        public bool BeginPerformTask_After_Context(global::System.AsyncCallback cb, global::Norvano.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref global::Norvano.VW.RT.Web.Core.IContext ISMContext, ref global::Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref global::Norvano.VW.RT.Web.Core.IMessage IMsg, ref global::Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref global::Norvano.VW.RT.Web.Core.IDataBroker IDBroker)
+        public bool BeginPerformTask_After_Context(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             return true;
         }
 
-        public bool BeginPerformTask_Before_ExecuteService(global::System.AsyncCallback cb, global::Norvano.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref global::Norvano.VW.RT.Web.Core.IContext ISMContext, ref global::Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref global::Norvano.VW.RT.Web.Core.IMessage IMsg, ref global::Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref global::Norvano.VW.RT.Web.Core.IDataBroker IDBroker)
+        public bool BeginPerformTask_Before_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             return true;
         }
 
-        public bool EndPerformTask_After_ExecuteService(global::System.IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref global::Norvano.VW.RT.Web.Core.IContext ISMContext, ref global::Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref global::Norvano.VW.RT.Web.Core.IMessage IMsg, ref global::Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref global::Norvano.VW.RT.Web.Core.IDataBroker IDBroker, ref bool bServiceResult)
+        public bool EndPerformTask_After_ExecuteService(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
             return true;
         }
 
-        public bool EndPerformTask_ErrHdlr(global::System.IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref global::System.Exception ex)
+        public bool EndPerformTask_ErrHdlr(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
             return true;
         }
 
-        public bool EndPerformTask_After_Context(global::System.IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref global::Norvano.VW.RT.Web.Core.IContext ISMContext, ref global::Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref global::Norvano.VW.RT.Web.Core.IMessage IMsg, ref global::Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref global::Norvano.VW.RT.Web.Core.IDataBroker IDBroker)
+        public bool EndPerformTask_After_Context(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             return true;
         }
 
-        public bool BeginPerformTask_ErrHdlr(global::System.AsyncCallback cb, global::Norvano.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref global::System.Exception ex)
+        public bool BeginPerformTask_ErrHdlr(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
             return true;
         }
@@ -3041,12 +3042,12 @@ namespace recaddunpl_
         /// Like the other asynchronous hooks, it has no error handling of its own and simply
         /// returns true.
         /// </summary>
-        public bool BeginExecuteService_Start(global::System.AsyncCallback cb, global::Norvano.VW.RT.State.VWRequestState reqState)
+        public bool BeginExecuteService_Start(AsyncCallback cb, VWRequestState reqState)
         {
             return true;
         }
 
-        public bool EndExecuteService_End(ref global::System.IAsyncResult ar)
+        public bool EndExecuteService_End(ref IAsyncResult ar)
         {
             return true;
         }
@@ -3055,17 +3056,17 @@ namespace recaddunpl_
         /// Receives the asynchronous service failure as ex. With no user code, nothing reads or
         /// changes it.
         /// </summary>
-        public bool BeginExecuteService_ErrHdlr(global::System.AsyncCallback cb, global::Norvano.VW.RT.State.VWRequestState reqState, ref global::System.Exception ex)
+        public bool BeginExecuteService_ErrHdlr(AsyncCallback cb, VWRequestState reqState, ref Exception ex)
         {
             return true;
         }
 
-        public bool EndExecuteService_ErrHdlr(ref global::System.IAsyncResult ar, ref global::System.Exception ex)
+        public bool EndExecuteService_ErrHdlr(ref IAsyncResult ar, ref Exception ex)
         {
             return true;
         }
 
-        public bool BeginPerformTask_After_ExecuteService(global::System.AsyncCallback cb, global::Norvano.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref global::Norvano.VW.RT.Web.Core.IContext ISMContext, ref global::Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref global::Norvano.VW.RT.Web.Core.IMessage IMsg, ref global::Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref global::Norvano.VW.RT.Web.Core.IDataBroker IDBroker, ref bool bServiceResult)
+        public bool BeginPerformTask_After_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
             return true;
         }
